@@ -1,0 +1,1 @@
+public enum Direction { N, NE, E, SE, S, SW, W, NW }
